@@ -16,6 +16,15 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
     #region "Properties"
 
     /// <summary>
+    /// Gets or sets the Customize Fields tab CustomizeFieldsPage.
+    /// </summary>
+    /// <value>The CustomizeFieldsPage.</value>
+    protected virtual RadPageView CustomizeFieldsPage
+    {
+        get;
+        set;
+    }
+    /// <summary>
     /// Gets or sets the Generic Field 3 GenericField3Label.
     /// </summary>
     /// <value>The GenericField3Label.</value>

@@ -886,5 +886,1476 @@ namespace ASP {
             // CustomizeFieldsPage.
             return @__ctrl;
         }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control394() {
+            return new System.Web.UI.LiteralControl("\n<h2>Customize Fields</h2>\n<p>");
+        }
+        
+        private System.Web.UI.WebControls.Image __BuildControlHintImage() {
+            System.Web.UI.WebControls.Image @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Image(), "HintImage");
+            @__ctrl.ImageUrl = "~/images/hint.png";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control395() {
+            return new System.Web.UI.LiteralControl(" Choose which fields the list shows, which are required and which are hidden as a column.</p>\n<table>\n<tr><th>Field</th><th>Show</th><th>Required</th><th>Hide Column</th></tr>\n<tr><td>Title</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlTitleCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "TitleCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control396() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlTitleRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "TitleRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control397() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlTitleHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "TitleHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control398() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>User Name</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlUserNameCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "UserNameCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control399() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlUserNameRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "UserNameRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control400() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlUserNameHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "UserNameHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control401() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>Description</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlDescriptionCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "DescriptionCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control402() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlDescriptionRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "DescriptionRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control403() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlDescriptionHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "DescriptionHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control404() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>Account Type</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlAccountTypeCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "AccountTypeCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control405() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlAccountTypeRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "AccountTypeRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control406() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlAccountTypeHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "AccountTypeHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control407() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>URL</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlURLCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "URLCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control408() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlURLRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "URLRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control409() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlURLHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "URLHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control410() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>Password</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlPasswordCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "PasswordCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control411() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlPasswordRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "PasswordRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control412() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlPasswordHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "PasswordHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control413() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>Password Strength</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlPasswordStrengthCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "PasswordStrengthCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control414() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlPasswordStrengthRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "PasswordStrengthRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control415() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlPasswordStrengthHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "PasswordStrengthHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control416() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>Expiry Date</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlExpiryDateCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "ExpiryDateCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control417() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlExpiryDateRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "ExpiryDateRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control418() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlExpiryDateHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "ExpiryDateHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control419() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>Notes</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlNotesCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "NotesCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control420() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlNotesRequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "NotesRequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control421() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlNotesHideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "NotesHideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control422() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n</table>\n<h3>");
+        }
+        
+        private System.Web.UI.WebControls.Image __BuildControlImage18() {
+            System.Web.UI.WebControls.Image @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Image(), "Image18");
+            @__ctrl.ImageUrl = "~/images/hint.png";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control423() {
+            return new System.Web.UI.LiteralControl(" Custom Fields</h3>\n<table>\n<tr><th>Show</th><th>Field</th><th>Name</th><th>Required</th><th>Encrypt</th><th>Hide Column</th><th>Field Type</th><th>Settings</th></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField1CheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField1CheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control424() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField1Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField1Label");
+            @__ctrl.Text = "Generic Field 1";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control425() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField1Textbox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField1Textbox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control426() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField1RequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField1RequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control427() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField1EncryptCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField1EncryptCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control428() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField1HideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField1HideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control429() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField1FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField1FieldType");
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control438() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField1Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField1Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField1PasswordStrengthPolicy(), this.__BuildControlGenField1PasswordGenerator());
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField1PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField1PasswordStrengthPolicy");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField1PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField1PasswordGenerator");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control448() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField1Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField1Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField1Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField1Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField1Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control451() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField1Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField1Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField1Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField1Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField1Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control454() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField2CheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField2CheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control455() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField2Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField2Label");
+            @__ctrl.Text = "Generic Field 2";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control456() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField2Textbox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField2Textbox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control457() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField2RequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField2RequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control458() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField2EncryptCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField2EncryptCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control459() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField2HideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField2HideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control460() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField2FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField2FieldType");
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control469() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField2Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField2Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField2PasswordStrengthPolicy(), this.__BuildControlGenField2PasswordGenerator());
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField2PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField2PasswordStrengthPolicy");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField2PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField2PasswordGenerator");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control479() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField2Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField2Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField2Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField2Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField2Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control482() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField2Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField2Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField2Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField2Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField2Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control485() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField3CheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField3CheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control486() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField3Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField3Label");
+            this.GenericField3Label = @__ctrl;
+            @__ctrl.Text = "Generic Field 3";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control487() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField3Textbox() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField3Textbox");
+            this.GenericField3Textbox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control488() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField3RequiredCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField3RequiredCheckBox");
+            this.GenericField3RequiredCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control489() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField3EncryptCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField3EncryptCheckBox");
+            this.GenericField3EncryptCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control490() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField3HideColumnCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField3HideColumnCheckBox");
+            this.GenericField3HideColumnCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control491() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField3FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField3FieldType");
+            this.GenField3FieldType = @__ctrl;
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control500() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField3Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField3Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField3PasswordStrengthPolicy(), this.__BuildControlGenField3PasswordGenerator());
+            this.PasswordField3Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField3PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField3PasswordStrengthPolicy");
+            this.GenField3PasswordStrengthPolicy = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField3PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField3PasswordGenerator");
+            this.GenField3PasswordGenerator = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control510() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField3Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField3Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField3Values());
+            this.SelectField3Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField3Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField3Values");
+            this.SelectField3Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control513() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField3Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField3Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField3Values());
+            this.RadioField3Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField3Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField3Values");
+            this.RadioField3Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control516() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField4CheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField4CheckBox");
+            this.GenericField4CheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control517() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField4Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField4Label");
+            this.GenericField4Label = @__ctrl;
+            @__ctrl.Text = "Generic Field 4";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control518() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField4Textbox() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField4Textbox");
+            this.GenericField4Textbox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control519() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField4RequiredCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField4RequiredCheckBox");
+            this.GenericField4RequiredCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control520() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField4EncryptCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField4EncryptCheckBox");
+            this.GenericField4EncryptCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control521() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField4HideColumnCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField4HideColumnCheckBox");
+            this.GenericField4HideColumnCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control522() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField4FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField4FieldType");
+            this.GenField4FieldType = @__ctrl;
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control531() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField4Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField4Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField4PasswordStrengthPolicy(), this.__BuildControlGenField4PasswordGenerator());
+            this.PasswordField4Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField4PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField4PasswordStrengthPolicy");
+            this.GenField4PasswordStrengthPolicy = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField4PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField4PasswordGenerator");
+            this.GenField4PasswordGenerator = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control541() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField4Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField4Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField4Values());
+            this.SelectField4Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField4Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField4Values");
+            this.SelectField4Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control544() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField4Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField4Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField4Values());
+            this.RadioField4Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField4Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField4Values");
+            this.RadioField4Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control547() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField5CheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField5CheckBox");
+            this.GenericField5CheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control548() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField5Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField5Label");
+            this.GenericField5Label = @__ctrl;
+            @__ctrl.Text = "Generic Field 5";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control549() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField5Textbox() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField5Textbox");
+            this.GenericField5Textbox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control550() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField5RequiredCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField5RequiredCheckBox");
+            this.GenericField5RequiredCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control551() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField5EncryptCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField5EncryptCheckBox");
+            this.GenericField5EncryptCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control552() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField5HideColumnCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField5HideColumnCheckBox");
+            this.GenericField5HideColumnCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control553() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField5FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField5FieldType");
+            this.GenField5FieldType = @__ctrl;
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control562() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField5Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField5Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField5PasswordStrengthPolicy(), this.__BuildControlGenField5PasswordGenerator());
+            this.PasswordField5Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField5PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField5PasswordStrengthPolicy");
+            this.GenField5PasswordStrengthPolicy = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField5PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField5PasswordGenerator");
+            this.GenField5PasswordGenerator = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control572() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField5Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField5Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField5Values());
+            this.SelectField5Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField5Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField5Values");
+            this.SelectField5Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control575() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField5Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField5Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField5Values());
+            this.RadioField5Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField5Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField5Values");
+            this.RadioField5Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control578() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField6CheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField6CheckBox");
+            this.GenericField6CheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control579() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField6Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField6Label");
+            this.GenericField6Label = @__ctrl;
+            @__ctrl.Text = "Generic Field 6";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control580() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField6Textbox() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField6Textbox");
+            this.GenericField6Textbox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control581() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField6RequiredCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField6RequiredCheckBox");
+            this.GenericField6RequiredCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control582() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField6EncryptCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField6EncryptCheckBox");
+            this.GenericField6EncryptCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control583() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField6HideColumnCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField6HideColumnCheckBox");
+            this.GenericField6HideColumnCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control584() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField6FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField6FieldType");
+            this.GenField6FieldType = @__ctrl;
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control593() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField6Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField6Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField6PasswordStrengthPolicy(), this.__BuildControlGenField6PasswordGenerator());
+            this.PasswordField6Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField6PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField6PasswordStrengthPolicy");
+            this.GenField6PasswordStrengthPolicy = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField6PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField6PasswordGenerator");
+            this.GenField6PasswordGenerator = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control603() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField6Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField6Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField6Values());
+            this.SelectField6Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField6Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField6Values");
+            this.SelectField6Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control606() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField6Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField6Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField6Values());
+            this.RadioField6Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField6Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField6Values");
+            this.RadioField6Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control609() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField7CheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField7CheckBox");
+            this.GenericField7CheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control610() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField7Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField7Label");
+            this.GenericField7Label = @__ctrl;
+            @__ctrl.Text = "Generic Field 7";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control611() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField7Textbox() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField7Textbox");
+            this.GenericField7Textbox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control612() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField7RequiredCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField7RequiredCheckBox");
+            this.GenericField7RequiredCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control613() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField7EncryptCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField7EncryptCheckBox");
+            this.GenericField7EncryptCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control614() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField7HideColumnCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField7HideColumnCheckBox");
+            this.GenericField7HideColumnCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control615() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField7FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField7FieldType");
+            this.GenField7FieldType = @__ctrl;
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control624() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField7Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField7Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField7PasswordStrengthPolicy(), this.__BuildControlGenField7PasswordGenerator());
+            this.PasswordField7Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField7PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField7PasswordStrengthPolicy");
+            this.GenField7PasswordStrengthPolicy = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField7PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField7PasswordGenerator");
+            this.GenField7PasswordGenerator = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control634() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField7Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField7Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField7Values());
+            this.SelectField7Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField7Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField7Values");
+            this.SelectField7Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control637() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField7Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField7Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField7Values());
+            this.RadioField7Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField7Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField7Values");
+            this.RadioField7Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control640() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField8CheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField8CheckBox");
+            this.GenericField8CheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control641() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField8Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField8Label");
+            this.GenericField8Label = @__ctrl;
+            @__ctrl.Text = "Generic Field 8";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control642() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField8Textbox() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField8Textbox");
+            this.GenericField8Textbox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control643() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField8RequiredCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField8RequiredCheckBox");
+            this.GenericField8RequiredCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control644() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField8EncryptCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField8EncryptCheckBox");
+            this.GenericField8EncryptCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control645() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField8HideColumnCheckBox() {
+            System.Web.UI.WebControls.CheckBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField8HideColumnCheckBox");
+            this.GenericField8HideColumnCheckBox = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control646() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField8FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField8FieldType");
+            this.GenField8FieldType = @__ctrl;
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control655() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField8Settings() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl = this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField8Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField8PasswordStrengthPolicy(), this.__BuildControlGenField8PasswordGenerator());
+            this.PasswordField8Settings = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField8PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField8PasswordStrengthPolicy");
+            this.GenField8PasswordStrengthPolicy = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField8PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField8PasswordGenerator");
+            this.GenField8PasswordGenerator = @__ctrl;
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control665() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField8Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField8Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField8Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField8Values() {
+            System.Web.UI.WebControls.TextBox @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField8Values");
+            this.SelectField8Values = @__ctrl;
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control668() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField8Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField8Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField8Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField8Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField8Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control671() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField9CheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField9CheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control672() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField9Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField9Label");
+            @__ctrl.Text = "Generic Field 9";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control673() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField9Textbox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField9Textbox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control674() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField9RequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField9RequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control675() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField9EncryptCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField9EncryptCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control676() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField9HideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField9HideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control677() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField9FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField9FieldType");
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control686() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField9Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField9Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField9PasswordStrengthPolicy(), this.__BuildControlGenField9PasswordGenerator());
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField9PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField9PasswordStrengthPolicy");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField9PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField9PasswordGenerator");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control696() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField9Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField9Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField9Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField9Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField9Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control699() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField9Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField9Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField9Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField9Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField9Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control702() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n<tr><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField10CheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField10CheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control703() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.Label __BuildControlGenericField10Label() {
+            System.Web.UI.WebControls.Label @__ctrl = this.__BuildControl(new System.Web.UI.WebControls.Label(), "GenericField10Label");
+            @__ctrl.Text = "Generic Field 10";
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control704() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField10Textbox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "GenericField10Textbox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control705() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField10RequiredCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField10RequiredCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control706() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField10EncryptCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField10EncryptCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control707() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField10HideColumnCheckBox() {
+            return this.__BuildControl(new System.Web.UI.WebControls.CheckBox(), "GenericField10HideColumnCheckBox");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control708() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField10FieldType() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField10FieldType");
+            this.__BuildFieldTypeItems(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control717() {
+            return new System.Web.UI.LiteralControl("</td><td>");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPasswordField10Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "PasswordField10Settings", new System.Web.UI.LiteralControl("Strength policy and generator: "), this.__BuildControlGenField10PasswordStrengthPolicy(), this.__BuildControlGenField10PasswordGenerator());
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField10PasswordStrengthPolicy() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField10PasswordStrengthPolicy");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private Telerik.Web.UI.RadComboBox __BuildControlGenField10PasswordGenerator() {
+            Telerik.Web.UI.RadComboBox @__ctrl = this.__BuildControl(new Telerik.Web.UI.RadComboBox(), "GenField10PasswordGenerator");
+            @__ctrl.Items.Add("Default");
+            return @__ctrl;
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control727() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlSelectField10Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "SelectField10Settings", new System.Web.UI.LiteralControl("Select list choices: "), this.__BuildControlSelectField10Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlSelectField10Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "SelectField10Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control730() {
+            return new System.Web.UI.LiteralControl("\n");
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRadioField10Settings() {
+            return this.__BuildControl(new System.Web.UI.HtmlControls.HtmlGenericControl("div"), "RadioField10Settings", new System.Web.UI.LiteralControl("Radio button choices: "), this.__BuildControlRadioField10Values());
+        }
+        
+        private System.Web.UI.WebControls.TextBox __BuildControlRadioField10Values() {
+            return this.__BuildControl(new System.Web.UI.WebControls.TextBox(), "RadioField10Values");
+        }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control733() {
+            return new System.Web.UI.LiteralControl("</td></tr>\n</table>\n");
+        }
+        
+        /// <summary>
+        /// Holds the lines every control builder repeats: applies the stylesheet skin first, sets
+        /// the server ID and adds the given children in order, as the page view's builder does.
+        /// </summary>
+        private T __BuildControl<T>(T @__ctrl, string id, params System.Web.UI.Control[] children)
+            where T : System.Web.UI.Control {
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = id;
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
+            foreach (System.Web.UI.Control @__child in children) {
+                @__parser.AddParsedSubObject(@__child);
+            }
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Fills a block's type combo: plain text, then one type for each of the block's settings
+        /// containers.
+        /// </summary>
+        private void __BuildFieldTypeItems(System.Web.UI.WebControls.ListItemCollection @__items) {
+            @__items.Add("Text");
+            @__items.Add("Password");
+            @__items.Add(new System.Web.UI.WebControls.ListItem("Select List", "Select"));
+            @__items.Add(new System.Web.UI.WebControls.ListItem("Radio Buttons", "Radio"));
+        }
+        
+        /// <summary>
+        /// No Page Inspector is attached here, so the control and where its markup lies go to the
+        /// page's own trace.
+        /// </summary>
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            this.Trace.Write("PageInspector", string.Format("{0} markup at {2}, length {3}", parameters));
+        }
+        
+        /// <summary>
+        /// Gives the page its place in the site, against which "~/" URLs such as the images' resolve.
+        /// </summary>
+        public passwords_shared_addpasswordlist_aspx() {
+            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/Shared/addpasswordlist.aspx";
+        }
+        
+        /// <summary>
+        /// Builds the page's control tree: the opening markup, a form holding the "Customize
+        /// Fields" tab, and the closing markup.
+        /// </summary>
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            System.Web.UI.HtmlControls.HtmlForm @__form = new System.Web.UI.HtmlControls.HtmlForm();
+            ((System.Web.UI.IParserAccessor)(@__form)).AddParsedSubObject(this.__BuildControlCustomizeFieldsPage());
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(this));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\n<html>\n<head><title>Add Password List</title></head>\n<body>\n"));
+            @__parser.AddParsedSubObject(@__form);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\n</body>\n</html>\n"));
+        }
     }
 }
