@@ -10,6 +10,7 @@ run="$PWD/run/$PORT"
 mkdir -p "$run"
 cat > "$run/nginx.conf" <<CONF
 daemon off;
+user $(id -un);
 pid $run/nginx.pid;
 error_log $run/error.log;
 events {
