@@ -874,7 +874,7 @@ namespace ASP {
             @__ctrl259 = this.__BuildControl__control733();
             @__parser.AddParsedSubObject(@__ctrl259);
             // This records trace data for the finished page view after all children are attached.
-            // The values are passed as they stand, and the fourth and fifth elements are null and
+            // The values are passed as they stand, and the second and fifth elements are null and
             // false.
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
