@@ -34,11 +34,11 @@ namespace ASP {
             // are 130 literals and 129 server controls, alternating and starting and ending with a
             // literal.
             @__ctrl1 = this.__BuildControl__control394();
-            // The parser interface is cast once and reused for every child. AddParsedSubObject
+            // The parser interface is taken once and reused for every child. AddParsedSubObject
             // appends to the page view's Controls in call order, and that order is the render
             // order. A tag opened in one literal may be closed in a later one, so moving or
             // dropping any pair of calls can break the surrounding markup.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Image @__ctrl2;
             // The hint image comes right after the opening markup, before the first field row.
@@ -2341,7 +2341,7 @@ namespace ASP {
         /// Gives the page its place in the site, against which "~/" URLs such as the images' resolve.
         /// </summary>
         public passwords_shared_addpasswordlist_aspx() {
-            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/Shared/addpasswordlist.aspx";
+            this.AppRelativeVirtualPath = "~/passwords/Shared/addpasswordlist.aspx";
         }
         
         /// <summary>
@@ -2352,7 +2352,7 @@ namespace ASP {
             base.FrameworkInitialize();
             System.Web.UI.HtmlControls.HtmlForm @__form = new System.Web.UI.HtmlControls.HtmlForm();
             ((System.Web.UI.IParserAccessor)(@__form)).AddParsedSubObject(this.__BuildControlCustomizeFieldsPage());
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(this));
+            System.Web.UI.IParserAccessor @__parser = this;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\n<html>\n<head><title>Add Password List</title></head>\n<body>\n"));
             @__parser.AddParsedSubObject(@__form);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\n</body>\n</html>\n"));
